@@ -1267,5 +1267,1493 @@ namespace Uart_Check_System
             mMain.データ送信("AT@11?");
             tabControl1.Enabled = true;
         }
+
+        private void ATCommnadForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (button289.Text == "停止")
+            {
+                mMain.連続送信停止();
+            }
+        }
+
+        private delegate void ContinueSend_SuccessDelegate();
+
+        public void ContinueSend_Success()
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new ContinueSend_SuccessDelegate(ContinueSend_Success));
+                return;
+            }
+            lock (syncContinueSend_Success)
+            {
+                button289.Text = "実行";
+            }
+        }
+
+        private void button226_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$37?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button227_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$36?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button228_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$31?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button167_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$49?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button34_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton5.Checked)
+            {
+                mMain.データ送信("AT$49=0");
+            }
+            else
+            {
+                mMain.データ送信("AT$49=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button166_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$48?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button33_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$48=" + comboBox12.Text + "," + comboBox11.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button218_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$DEFIPR?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button219_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$DEFIPR=" + comboBox34.Text + "," + comboBox35.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button220_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+IPR=?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button221_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+IPR?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button222_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+IPR=" + comboBox36.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button102_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$59?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button264_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$59=" + textBox41.Text + "," + comboBox16.Text + "," + textBox42.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button262_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@13");
+            tabControl1.Enabled = true;
+        }
+
+        private void button263_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@12?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button256_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$57?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button257_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton17.Checked)
+            {
+                mMain.データ送信("AT$57=0");
+            }
+            else
+            {
+                mMain.データ送信("AT$57=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button258_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@03?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button259_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@03=" + textBox53.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void groupBox163_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button260_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton9.Checked)
+            {
+                mMain.データ送信("AT@02=0");
+            }
+            else
+            {
+                mMain.データ送信("AT@02=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button261_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@01?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button242_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@77?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button243_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (textBox50.Text != "1")
+            {
+                mMain.データ送信("AT@77=" + textBox50.Text + "," + textBox49.Text);
+            }
+            else
+            {
+                mMain.データ送信("AT@77=" + textBox50.Text);
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button244_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@76?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button245_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton13.Checked)
+            {
+                mMain.データ送信("AT@76=0");
+            }
+            else
+            {
+                mMain.データ送信("AT@76=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button246_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@75?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button247_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton15.Checked)
+            {
+                mMain.データ送信("AT@75=" + textBox51.Text + ",0");
+            }
+            else
+            {
+                mMain.データ送信("AT@75=" + textBox51.Text + ",1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button248_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@74?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button249_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@74=" + textBox52.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button250_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@73");
+            tabControl1.Enabled = true;
+        }
+
+        private void button251_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@72");
+            tabControl1.Enabled = true;
+        }
+
+        private void button252_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@71?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button253_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@71=1," + comboBox24.Text + "," + comboBox13.Text + ",0," + textBox38.Text + "," + textBox40.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button254_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@70?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button255_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@70=" + comboBox40.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button293_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA25.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button294_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA24.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button295_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA23.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button296_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA22.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button297_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA21.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button288_Click(object sender, EventArgs e)
+        {
+            INIFILE.IniFile ini = new INIFILE.IniFile();
+            TextBox[] lines = { textBoxA1, textBoxA2, textBoxA3, textBoxA4, textBoxA5, textBoxA6, textBoxA7, textBoxA8, textBoxA9, textBoxA10, textBoxA11, textBoxA12, textBoxA13, textBoxA14, textBoxA15, textBoxA16, textBoxA17, textBoxA18, textBoxA19, textBoxA20, textBoxA21, textBoxA22, textBoxA23, textBoxA24, textBoxA25 };
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string value = "";
+                ini.IniFileRead(GetType().Name, lines[i].Name, lines[i].Text, ref value, 1024, System.IO.Path.Combine(Application.StartupPath, "Custom.ini"));
+                lines[i].Text = value;
+            }
+        }
+
+        private void button287_Click(object sender, EventArgs e)
+        {
+            INIFILE.IniFile ini = new INIFILE.IniFile();
+            TextBox[] lines = { textBoxA1, textBoxA2, textBoxA3, textBoxA4, textBoxA5, textBoxA6, textBoxA7, textBoxA8, textBoxA9, textBoxA10, textBoxA11, textBoxA12, textBoxA13, textBoxA14, textBoxA15, textBoxA16, textBoxA17, textBoxA18, textBoxA19, textBoxA20, textBoxA21, textBoxA22, textBoxA23, textBoxA24, textBoxA25 };
+            for (int i = 0; i < lines.Length; i++)
+            {
+                ini.IniFileWrite(GetType().Name, lines[i].Name, lines[i].Text, System.IO.Path.Combine(Application.StartupPath, "Custom.ini"));
+            }
+        }
+
+        private void button283_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA20.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button284_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA19.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button285_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA18.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button286_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA17.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button275_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA16.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button276_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA15.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button277_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA14.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button278_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA13.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button279_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA12.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button280_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA11.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button281_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA10.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button282_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA9.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button271_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA8.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button272_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA7.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button273_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA6.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button274_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA5.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button269_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA4.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button270_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA3.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button268_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA2.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void textBox5_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox4_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox3_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox2_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabPage4_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void radioButton43_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button54_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$99=?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button51_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+IFC=?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button90_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$28?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button76_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$39?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button203_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+FIXEDIID?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button204_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+FIXEDIID=" + comboBox43.Text + "," + textBox35.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void groupBox63_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button240_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+AAPN?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button241_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+AAPN=" + textBox55.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button97_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$52=?");
+            tabControl1.Enabled = true;
+        }
+
+        private void tabPage7_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button193_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@19?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button96_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton187.Checked)
+            {
+                mMain.データ送信("AT@19=0");
+            }
+            else
+            {
+                mMain.データ送信("AT@19=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button42_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@15=" + textBox31.Text + "," + comboBox29.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button192_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@14?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button45_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton85.Checked)
+            {
+                mMain.データ送信("AT@14=0");
+            }
+            else
+            {
+                mMain.データ送信("AT@14=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button77_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@13");
+            tabControl1.Enabled = true;
+        }
+
+        private void button78_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@12?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button28_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@11=?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button14_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@10=?");
+            tabControl1.Enabled = true;
+        }
+
+        private void groupBox83_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button187_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@00?");
+            tabControl1.Enabled = true;
+        }
+
+        private void label86_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button60_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS23?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button61_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS23=" + textBox36.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button116_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS87?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button108_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS86?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button202_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS22?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button112_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS22=" + textBox34.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button201_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS21?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button91_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS21=" + textBox33.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button195_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@46?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button99_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@46=" + comboBox31.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button100_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@42");
+            tabControl1.Enabled = true;
+        }
+
+        private void button200_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS20?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button107_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATS20=" + textBox32.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button109_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+DCHK");
+            tabControl1.Enabled = true;
+        }
+
+        private void button111_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@40");
+            tabControl1.Enabled = true;
+        }
+
+        private void button194_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@39?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button113_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@39=" + comboBox30.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button115_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT@30");
+            tabControl1.Enabled = true;
+        }
+
+        private void button75_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$12?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button223_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$39?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button101_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$28?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button290_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$28=" + comboBox41.Text + "," + textBox54.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button229_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$21?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button291_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$30=" + comboBox3.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button292_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+CAD?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button104_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+PFMLTE?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button239_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            if (radioButton11.Checked)
+            {
+                mMain.データ送信("AT+PFMLTE=0");
+            }
+            else
+            {
+                mMain.データ送信("AT+PFMLTE=1");
+            }
+            tabControl1.Enabled = true;
+        }
+
+        private void button236_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+BERR?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button237_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+BERR");
+            tabControl1.Enabled = true;
+        }
+
+        private void button238_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$58?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button235_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("ATH");
+            tabControl1.Enabled = true;
+        }
+
+        private void button230_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$20?");
+            tabControl1.Enabled = true;
+        }
+
+        private void groupBox144_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button231_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$10?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button232_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+GMR");
+            tabControl1.Enabled = true;
+        }
+
+        private void button233_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+GMM");
+            tabControl1.Enabled = true;
+        }
+
+        private void button234_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+GMI");
+            tabControl1.Enabled = true;
+        }
+
+        private void button225_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT$38?");
+            tabControl1.Enabled = true;
+        }
+
+        private void button267_Click(object sender, EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信(textBoxA1.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void tabPage11_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button289_Click(object sender, EventArgs e)
+        {
+            lock (syncContinueSend_Success)
+            {
+                if (button289.Text == "実行")
+                {
+                    string terminator = "";
+                    if (checkCR.Checked && checkLF.Checked)
+                    {
+                        terminator = CR_LF;
+                    }
+                    else if (checkCR.Checked)
+                    {
+                        terminator = CR;
+                    }
+                    else if (checkLF.Checked)
+                    {
+                        terminator = LF;
+                    }
+                    if (mMain.連続送信(textBoxSend.Text, int.Parse(textBoxmSec.Text), terminator, ContinueSend_Success))
+                    {
+                        button289.Text = "停止";
+                    }
+                }
+                else
+                {
+                    mMain.連続送信停止();
+                }
+            }
+        }
+
+        private void button298_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                System.Text.Encoding Sjis = System.Text.Encoding.GetEncoding("Shift_JIS");
+                System.IO.StreamReader reader = new System.IO.StreamReader(openFileDialog1.FileName, Sjis);
+                try
+                {
+                    textBoxSend.Text = reader.ReadToEnd();
+                    reader.Close();
+                }
+                catch
+                {
+                    reader.Close();
+                }
+            }
+        }
+
+        private void button299_Click(object sender, EventArgs e)
+        {
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                System.Text.Encoding Sjis = System.Text.Encoding.GetEncoding("Shift_JIS");
+                System.IO.StreamWriter writer = new System.IO.StreamWriter(saveFileDialog1.FileName, false, Sjis);
+                writer.Write(textBoxSend.Text);
+                writer.Close();
+            }
+        }
+
+        private void tabPage13_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button169_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 66;
+            byte nFunctionCode = 240;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button159_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 1;
+            byte nFunctionCode = 0x90;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            int nAngle = 0;
+            if (int.TryParse(textBox39.Text, out nAngle))
+            {
+                if(nAngle < 30 || nAngle > 180)
+                {
+                    textBox39.SelectAll();
+                    textBox39.Focus();
+                    return;
+                }
+                byte[] _temp = { (byte)nAngle };
+                pPara = _temp;
+                nLenOfPara = 1;
+            }
+            else
+            {
+                textBox39.SelectAll();
+                textBox39.Focus();
+                return;
+            }
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button157_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 105;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button156_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 104;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button155_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 103;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button142_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 102;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button105_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 101;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button138_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 99;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button139_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 100;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button122_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 86;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button129_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 98;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button123_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 87;
+            byte[] para = { 0, 0 };
+            int nLenOfPara = 1;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, para, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button126_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 90;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button128_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 97;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button127_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 1;
+            byte nFunctionCode = 96;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            if (radioButton25.Checked)
+            {
+                byte[] _0 = { 0, 0, 0 };
+                pPara = _0;
+                if (comboBox32.SelectedIndex == 1)
+                    pPara[0] = 1;
+                if (comboBox33.SelectedIndex == 1)
+                    pPara[1] = 1;
+                if (comboBox37.SelectedIndex == 1)
+                    pPara[2] = 1;
+                nLenOfPara = 3;
+            }
+            else
+            {
+                nCfgUpdateFlag = 2;
+            }
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button125_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 1;
+            byte nFunctionCode = 89;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            if (radioButton24.Checked)
+            {
+                if (comboBox38.SelectedIndex == 0)
+                {
+                    byte[] _0 = { 0 };
+                    pPara = _0;
+                    nLenOfPara = 1;
+                }
+                else
+                {
+                    byte[] _1 = { 1 };
+                    pPara = _1;
+                    nLenOfPara = 1;
+                }
+            }
+            else
+            {
+                nCfgUpdateFlag = 2;
+            }
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button124_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 88;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button121_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 85;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button120_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 84;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void groupBox51_Enter_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button119_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 83;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button118_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 82;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button117_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 25;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button114_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 24;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button110_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 0;
+            byte nFunctionCode = 23;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button106_Click_1(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 1;
+            byte nFunctionCode = 22;
+            byte[] para;
+            int nLenOfPara = 0;
+
+            byte[] _1200 = { 176, 4, 0, 0 };
+            byte[] _2400 = { 96, 9, 0, 0 };
+            byte[] _4800 = { 192, 18, 0, 0 };
+            byte[] _9600 = { 128, 37, 0, 0 };
+            byte[] _19200 = { 0, 75, 0, 0 };
+            byte[] _38400 = { 0, 150, 0, 0 };
+            byte[] _57600 = { 0, 225, 0, 0 };
+            byte[] _115200 = { 0, 194, 1, 0 };
+            byte[] _230400 = { 0, 132, 3, 0 };
+            byte[] _460800 = { 0, 8, 7, 0 };
+            if (comboBox39.Text == "1200")
+            {
+                para = _1200;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "2400")
+            {
+                para = _2400;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "4800")
+            {
+                para = _4800;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "9600")
+            {
+                para = _9600;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "19200")
+            {
+                para = _19200;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "38400")
+            {
+                para = _38400;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "57600")
+            {
+                para = _57600;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "115200")
+            {
+                para = _115200;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "230400")
+            {
+                para = _230400;
+                nLenOfPara = 4;
+            }
+            else if (comboBox39.Text == "460800")
+            {
+                para = _460800;
+                nLenOfPara = 4;
+            }
+            else
+            {
+                para = _9600;
+                nLenOfPara = 4;
+            }
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, para, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void button141_Click(object sender, EventArgs e)
+        {
+            byte nCfgUpdateFlag = 2;
+            byte nFunctionCode = 21;
+            byte[] pPara = null;
+            int nLenOfPara = 0;
+            tabControl1.Enabled = false;
+            mMain.SendSpecialCmd(nFunctionCode, nCfgUpdateFlag, pPara, nLenOfPara);
+            tabControl1.Enabled = true;
+        }
+
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void groupBox21_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox11_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox10_TextChanged(object sender, EventArgs e)
+        {
+
+        }
     }
 }

@@ -27,6 +27,7 @@ namespace Uart_Check_System
             this.radioButtonUART1 = new System.Windows.Forms.RadioButton();
             this.radioButtonUART2 = new System.Windows.Forms.RadioButton();
             this.textBoxLog = new System.Windows.Forms.TextBox();
+            this.buttonUSER_M200 = new System.Windows.Forms.Button();
             this.groupBoxUART.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -124,6 +125,16 @@ namespace Uart_Check_System
             this.radioButtonUART2.Text = "UART2";
             this.radioButtonUART2.UseVisualStyleBackColor = true;
             // 
+            // buttonUSER_M200
+            // 
+            this.buttonUSER_M200.Location = new System.Drawing.Point(12, 112);
+            this.buttonUSER_M200.Name = "buttonUSER_M200";
+            this.buttonUSER_M200.Size = new System.Drawing.Size(96, 32);
+            this.buttonUSER_M200.TabIndex = 7;
+            this.buttonUSER_M200.Text = "USER M200";
+            this.buttonUSER_M200.UseVisualStyleBackColor = true;
+            this.buttonUSER_M200.Click += new System.EventHandler(this.buttonUSER_M200_Click);
+            // 
             // textBoxLog
             // 
             this.textBoxLog.Location = new System.Drawing.Point(12, 150);
@@ -139,6 +150,7 @@ namespace Uart_Check_System
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(432, 588);
+            this.Controls.Add(this.buttonUSER_M200);
             this.Controls.Add(this.textBoxLog);
             this.Controls.Add(this.groupBoxUART);
             this.Controls.Add(this.buttonOpen);
@@ -168,5 +180,6 @@ namespace Uart_Check_System
         private System.Windows.Forms.RadioButton radioButtonUART1;
         private System.Windows.Forms.RadioButton radioButtonUART2;
         private System.Windows.Forms.TextBox textBoxLog;
+        private System.Windows.Forms.Button buttonUSER_M200;
     }
 }

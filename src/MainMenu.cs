@@ -66,6 +66,14 @@ namespace Uart_Check_System
             }
         }
 
+        private void buttonUSER_M200_Click(object sender, EventArgs e)
+        {
+            ATCommnadForm_USER_M200 form = new ATCommnadForm_USER_M200();
+            form.mMain = this;
+            form.UART = radioButtonUART2.Checked ? 1 : 0;
+            form.Show();
+        }
+
         // Mono raises no DataReceived, so the timer reads what the module sends.
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -140,6 +148,7 @@ namespace Uart_Check_System
         {
             if (連続送信スレッド != null && 連続送信スレッド.IsAlive)
             {
+                ログ("連続送信中です。");
                 return false;
             }
             string[] lines = text.Replace("\r\n", "\n").Split('\n');
