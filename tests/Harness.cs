@@ -111,9 +111,42 @@ namespace Uart_Check_System.Tests
 
         public void Write(string text) => far.Write(text);
 
+        /// <summary>Opens a form with the main window's button, as a user would.</summary>
+        public Form Open(string button, bool uart2 = false)
+        {
+            return Ui.Run(() =>
+            {
+                Ui.Find<RadioButton>(Main, uart2 ? "radioButtonUART2" : "radioButtonUART1").Checked = true;
+                Ui.Find<Button>(Main, button).PerformClick();
+                return Application.OpenForms[Application.OpenForms.Count - 1];
+            });
+        }
+
+        /// <summary>Selects the button's tab and clicks it.</summary>
+        public static void Press(Form form, string button)
+        {
+            Ui.Run(() =>
+            {
+                var control = Ui.Find<Button>(form, button);
+                for (Control c = control.Parent; c != null; c = c.Parent)
+                    if (c is TabPage page)
+                        ((TabControl)page.Parent).SelectedTab = page;
+                control.PerformClick();
+            });
+        }
+
+        public static void Set(Form form, string name, string text) => Ui.Run(() => { Ui.Find<Control>(form, name).Text = text; });
+
+        public static void Check(Form form, string name) => Ui.Run(() => { Ui.Find<RadioButton>(form, name).Checked = true; });
+
         public void Dispose()
         {
-            Ui.Run(() => Main.Close());
+            Ui.Run(() =>
+            {
+                foreach (var form in Application.OpenForms.OfType<Form>().Where(f => f != Main).ToList())
+                    form.Close();
+                Main.Close();
+            });
             far.Close();
             if (!socat.HasExited)
                 socat.Kill();
