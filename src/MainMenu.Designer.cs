@@ -27,6 +27,7 @@ namespace Uart_Check_System
             this.radioButtonUART1 = new System.Windows.Forms.RadioButton();
             this.radioButtonUART2 = new System.Windows.Forms.RadioButton();
             this.textBoxLog = new System.Windows.Forms.TextBox();
+            this.buttonUSER_M300 = new System.Windows.Forms.Button();
             this.buttonUSER_M200 = new System.Windows.Forms.Button();
             this.groupBoxUART.SuspendLayout();
             this.SuspendLayout();
@@ -135,6 +136,16 @@ namespace Uart_Check_System
             this.buttonUSER_M200.UseVisualStyleBackColor = true;
             this.buttonUSER_M200.Click += new System.EventHandler(this.buttonUSER_M200_Click);
             // 
+            // buttonUSER_M300
+            // 
+            this.buttonUSER_M300.Location = new System.Drawing.Point(114, 112);
+            this.buttonUSER_M300.Name = "buttonUSER_M300";
+            this.buttonUSER_M300.Size = new System.Drawing.Size(96, 32);
+            this.buttonUSER_M300.TabIndex = 8;
+            this.buttonUSER_M300.Text = "USER M300";
+            this.buttonUSER_M300.UseVisualStyleBackColor = true;
+            this.buttonUSER_M300.Click += new System.EventHandler(this.buttonUSER_M300_Click);
+            // 
             // textBoxLog
             // 
             this.textBoxLog.Location = new System.Drawing.Point(12, 150);
@@ -151,6 +162,7 @@ namespace Uart_Check_System
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(432, 588);
             this.Controls.Add(this.buttonUSER_M200);
+            this.Controls.Add(this.buttonUSER_M300);
             this.Controls.Add(this.textBoxLog);
             this.Controls.Add(this.groupBoxUART);
             this.Controls.Add(this.buttonOpen);
@@ -180,6 +192,7 @@ namespace Uart_Check_System
         private System.Windows.Forms.RadioButton radioButtonUART1;
         private System.Windows.Forms.RadioButton radioButtonUART2;
         private System.Windows.Forms.TextBox textBoxLog;
+        private System.Windows.Forms.Button buttonUSER_M300;
         private System.Windows.Forms.Button buttonUSER_M200;
     }
 }

@@ -74,6 +74,14 @@ namespace Uart_Check_System
             form.Show();
         }
 
+        private void buttonUSER_M300_Click(object sender, EventArgs e)
+        {
+            ATCommnadForm_USER_M300 form = new ATCommnadForm_USER_M300();
+            form.mMain = this;
+            form.UART = radioButtonUART2.Checked ? 1 : 0;
+            form.Show();
+        }
+
         // Mono raises no DataReceived, so the timer reads what the module sends.
         private void timer1_Tick(object sender, EventArgs e)
         {
