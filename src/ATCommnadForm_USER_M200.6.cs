@@ -2127,7 +2127,7 @@ namespace Uart_Check_System
         private void button290_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT$28=" + comboBox41.Text + "," + textBox54.Text);
+            mMain.データ送信("AT$28=0," + textBox54.Text);
             tabControl1.Enabled = true;
         }
 

@@ -135,6 +135,26 @@ namespace Uart_Check_System.Tests
             });
         }
 
+        /// <summary>Clicks a button that opens a file dialog, types the path and presses ok.</summary>
+        public static void AnswerFileDialog(Form form, string button, string path, string ok)
+        {
+            Ui.Run(() =>
+            {
+                var control = Ui.Find<Button>(form, button);
+                ((TabControl)control.Parent.Parent).SelectedTab = (TabPage)control.Parent;
+                form.BeginInvoke(new Action(control.PerformClick));
+            });
+            Form dialog = null;
+            Ui.WaitFor(() => (dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm")) != null);
+            Ui.Run(() =>
+            {
+                var label = dialog.Controls.OfType<Label>().Single(l => l.Text == "File name:");
+                dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == ok).PerformClick();
+            });
+            Ui.WaitFor(() => !Application.OpenForms.OfType<Form>().Any(f => f.GetType().Name == "DialogForm"));
+        }
+
         public static void Set(Form form, string name, string text) => Ui.Run(() => { Ui.Find<Control>(form, name).Text = text; });
 
         public static void Check(Form form, string name) => Ui.Run(() => { Ui.Find<RadioButton>(form, name).Checked = true; });
