@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Uart_Check_System;
+using Xunit;
 
 namespace Uart_Check_System.Tests
 {
@@ -138,11 +139,12 @@ namespace Uart_Check_System.Tests
         /// <summary>Clicks a button that opens a file dialog, types the path and presses ok.</summary>
         public static void AnswerFileDialog(Form form, string button, string path, string ok)
         {
+            var clicked = new ManualResetEvent(false);
             Ui.Run(() =>
             {
                 var control = Ui.Find<Button>(form, button);
                 ((TabControl)control.Parent.Parent).SelectedTab = (TabPage)control.Parent;
-                form.BeginInvoke(new Action(control.PerformClick));
+                form.BeginInvoke(new Action(() => { control.PerformClick(); clicked.Set(); }));
             });
             Form dialog = null;
             Ui.WaitFor(() => (dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm")) != null);
@@ -152,7 +154,7 @@ namespace Uart_Check_System.Tests
                 dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
                 dialog.Controls.OfType<Button>().Single(b => b.Text == ok).PerformClick();
             });
-            Ui.WaitFor(() => !Application.OpenForms.OfType<Form>().Any(f => f.GetType().Name == "DialogForm"));
+            Assert.True(clicked.WaitOne(5000));
         }
 
         public static void Set(Form form, string name, string text) => Ui.Run(() => { Ui.Find<Control>(form, name).Text = text; });
