@@ -27,6 +27,7 @@ namespace Uart_Check_System
             this.radioButtonUART1 = new System.Windows.Forms.RadioButton();
             this.radioButtonUART2 = new System.Windows.Forms.RadioButton();
             this.textBoxLog = new System.Windows.Forms.TextBox();
+            this.buttonDRARINIX_M300 = new System.Windows.Forms.Button();
             this.buttonDRARINIX_M200 = new System.Windows.Forms.Button();
             this.buttonUSER_M300 = new System.Windows.Forms.Button();
             this.buttonUSER_M200 = new System.Windows.Forms.Button();
@@ -157,6 +158,16 @@ namespace Uart_Check_System
             this.buttonDRARINIX_M200.UseVisualStyleBackColor = true;
             this.buttonDRARINIX_M200.Click += new System.EventHandler(this.buttonDRARINIX_M200_Click);
             // 
+            // buttonDRARINIX_M300
+            // 
+            this.buttonDRARINIX_M300.Location = new System.Drawing.Point(318, 112);
+            this.buttonDRARINIX_M300.Name = "buttonDRARINIX_M300";
+            this.buttonDRARINIX_M300.Size = new System.Drawing.Size(96, 32);
+            this.buttonDRARINIX_M300.TabIndex = 10;
+            this.buttonDRARINIX_M300.Text = "DRARINIX M300";
+            this.buttonDRARINIX_M300.UseVisualStyleBackColor = true;
+            this.buttonDRARINIX_M300.Click += new System.EventHandler(this.buttonDRARINIX_M300_Click);
+            // 
             // textBoxLog
             // 
             this.textBoxLog.Location = new System.Drawing.Point(12, 150);
@@ -175,6 +186,7 @@ namespace Uart_Check_System
             this.Controls.Add(this.buttonUSER_M200);
             this.Controls.Add(this.buttonUSER_M300);
             this.Controls.Add(this.buttonDRARINIX_M200);
+            this.Controls.Add(this.buttonDRARINIX_M300);
             this.Controls.Add(this.textBoxLog);
             this.Controls.Add(this.groupBoxUART);
             this.Controls.Add(this.buttonOpen);
@@ -204,6 +216,7 @@ namespace Uart_Check_System
         private System.Windows.Forms.RadioButton radioButtonUART1;
         private System.Windows.Forms.RadioButton radioButtonUART2;
         private System.Windows.Forms.TextBox textBoxLog;
+        private System.Windows.Forms.Button buttonDRARINIX_M300;
         private System.Windows.Forms.Button buttonDRARINIX_M200;
         private System.Windows.Forms.Button buttonUSER_M300;
         private System.Windows.Forms.Button buttonUSER_M200;

@@ -90,6 +90,14 @@ namespace Uart_Check_System
             form.Show();
         }
 
+        private void buttonDRARINIX_M300_Click(object sender, EventArgs e)
+        {
+            ATCommnadForm_DRARINIX_M300 form = new ATCommnadForm_DRARINIX_M300();
+            form.mMain = this;
+            form.UART = radioButtonUART2.Checked ? 1 : 0;
+            form.Show();
+        }
+
         // Mono raises no DataReceived, so the timer reads what the module sends.
         private void timer1_Tick(object sender, EventArgs e)
         {
