@@ -1102,7 +1102,7 @@ namespace Uart_Check_System
         private void button7_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("ATA/");
+            mMain.データ送信("A/");
             tabControl1.Enabled = true;
         }
 
