@@ -1181,7 +1181,14 @@ namespace Uart_Check_System
         private void button92_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT@77=" + textBox28.Text);
+            if (textBox28.Text != "1")
+            {
+                mMain.データ送信("AT@77=" + textBox28.Text + "," + textBox29.Text);
+            }
+            else
+            {
+                mMain.データ送信("AT@77=" + textBox28.Text);
+            }
             tabControl1.Enabled = true;
         }
 
@@ -2255,7 +2262,14 @@ namespace Uart_Check_System
         private void button243_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT@77=" + textBox50.Text);
+            if (textBox50.Text != "1")
+            {
+                mMain.データ送信("AT@77=" + textBox50.Text + "," + textBox49.Text);
+            }
+            else
+            {
+                mMain.データ送信("AT@77=" + textBox50.Text);
+            }
             tabControl1.Enabled = true;
         }
 
