@@ -1392,7 +1392,7 @@ namespace Uart_Check_System
         private void button264_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT$59=" + textBox41.Text + "," + comboBox16.Text + "," + textBox42.Text);
+            mMain.データ送信("AT$59=" + textBox41.Text + "," + comboBox16.Text);
             tabControl1.Enabled = true;
         }
 
