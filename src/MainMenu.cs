@@ -117,6 +117,10 @@ namespace Uart_Check_System
 
         private void ログ(string text)
         {
+            if (IsDisposed || !IsHandleCreated)
+            {
+                return;
+            }
             if (InvokeRequired)
             {
                 BeginInvoke(new Action<string>(ログ), text);
