@@ -129,19 +129,18 @@ namespace Uart_Check_System
             textBoxLog.AppendText(text + Environment.NewLine);
         }
 
-        private bool 書込(byte[] data, string text)
+        private void 書込(byte[] data, string text)
         {
             lock (syncPort)
             {
                 if (!serialPort1.IsOpen)
                 {
                     ログ("ポートが開いていません。送信しません: " + text);
-                    return false;
+                    return;
                 }
                 serialPort1.Write(data, 0, data.Length);
             }
             ログ("送信: " + text);
-            return true;
         }
 
         /// <summary>Sends one AT command line: the command and CR.</summary>
