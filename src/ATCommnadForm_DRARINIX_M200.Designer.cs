@@ -994,7 +994,14 @@ namespace Uart_Check_System
         private void button5_Click(object sender, System.EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT&F");
+            if (radioButton10.Checked)
+            {
+                mMain.データ送信("AT&F1");
+            }
+            else
+            {
+                mMain.データ送信("AT&F");
+            }
             tabControl1.Enabled = true;
         }
 
@@ -1284,7 +1291,7 @@ namespace Uart_Check_System
         private void button70_Click(object sender, System.EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT$28=0," + textBox16.Text);
+            mMain.データ送信("AT$28=" + textBox76.Text + "," + textBox16.Text);
             tabControl1.Enabled = true;
         }
 
@@ -1292,6 +1299,13 @@ namespace Uart_Check_System
         {
             tabControl1.Enabled = false;
             mMain.データ送信("AT$30=" + comboBox15.Text);
+            tabControl1.Enabled = true;
+        }
+
+        private void button72_Click(object sender, System.EventArgs e)
+        {
+            tabControl1.Enabled = false;
+            mMain.データ送信("AT+CAD?");
             tabControl1.Enabled = true;
         }
 
@@ -2961,7 +2975,7 @@ namespace Uart_Check_System
         private void button290_Click(object sender, System.EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT$28=0," + textBox54.Text);
+            mMain.データ送信("AT$28=" + comboBox41.Text + "," + textBox54.Text);
             tabControl1.Enabled = true;
         }
 

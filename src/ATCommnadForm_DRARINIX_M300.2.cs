@@ -480,7 +480,14 @@ namespace Uart_Check_System
         private void button5_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT&F");
+            if (radioButton9.Checked)
+            {
+                mMain.データ送信("AT&F0");
+            }
+            else
+            {
+                mMain.データ送信("AT&F1");
+            }
             tabControl1.Enabled = true;
         }
 
@@ -1419,7 +1426,7 @@ namespace Uart_Check_System
         private void button88_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT@71=" + comboBox25.Text + "," + comboBox24.Text);
+            mMain.データ送信("AT@71=" + comboBox24.Text + "," + comboBox25.Text);
             tabControl1.Enabled = true;
         }
 

@@ -1181,7 +1181,14 @@ namespace Uart_Check_System
         private void button5_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT&F");
+            if (radioButton7.Checked)
+            {
+                mMain.データ送信("AT&F0");
+            }
+            else
+            {
+                mMain.データ送信("AT&F1");
+            }
             tabControl1.Enabled = true;
         }
 

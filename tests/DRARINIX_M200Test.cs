@@ -54,6 +54,30 @@ namespace Uart_Check_System.Tests
         }
 
         [Fact]
+        public void Uart1SignalReportSendsItsNAndPeriod()
+        {
+            using (var line = new Line())
+            {
+                var form = line.Open("buttonDRARINIX_M200");
+                Set(form, "textBox76", "2");
+                Set(form, "textBox16", "30");
+                Press(form, "button70");
+                Assert.Equal("AT$28=2,30\r", line.ReadText("AT$28=2,30\r"));
+            }
+        }
+
+        [Fact]
+        public void Uart1OutOfAreaQuerySends()
+        {
+            using (var line = new Line())
+            {
+                var form = line.Open("buttonDRARINIX_M200");
+                Press(form, "button72");
+                Assert.Equal("AT+CAD?\r", line.ReadText("AT+CAD?\r"));
+            }
+        }
+
+        [Fact]
         public void Uart2PositioningParametersKeepTheFixedFields()
         {
             using (var line = new Line())

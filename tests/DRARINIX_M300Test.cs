@@ -49,6 +49,19 @@ namespace Uart_Check_System.Tests
         }
 
         [Fact]
+        public void Uart1AssistedPositioningSendsUpperBoxFirst()
+        {
+            using (var line = new Line())
+            {
+                var form = line.Open("buttonDRARINIX_M300");
+                Set(form, "comboBox24", "1");
+                Set(form, "comboBox25", "0");
+                Press(form, "button88");
+                Assert.Equal("AT@71=1,0\r", line.ReadText("AT@71=1,0\r"));
+            }
+        }
+
+        [Fact]
         public void Uart2ErrorReportQueryAndSet()
         {
             using (var line = new Line())

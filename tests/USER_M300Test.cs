@@ -34,6 +34,21 @@ namespace Uart_Check_System.Tests
         }
 
         [Fact]
+        public void FactoryResetSendsTheCheckedProfile()
+        {
+            using (var line = new Line())
+            {
+                var form = line.Open("buttonUSER_M300");
+                Check(form, "radioButton8");
+                Press(form, "button5");
+                Assert.Equal("AT&F1\r", line.ReadText("AT&F1\r"));
+                Check(form, "radioButton7");
+                Press(form, "button5");
+                Assert.Equal("AT&F0\r", line.ReadText("AT&F0\r"));
+            }
+        }
+
+        [Fact]
         public void Uart1SetCommandTakesItsGroupsValues()
         {
             using (var line = new Line())
