@@ -18,6 +18,8 @@ namespace Uart_Check_System.Tests
 
         static Ui()
         {
+            // Mono's file dialog falls back to the desktop folder when its last folder is gone, and stops on a message box if that is missing too.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Control created = null;
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
