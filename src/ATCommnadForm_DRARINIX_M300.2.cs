@@ -64,7 +64,7 @@ namespace Uart_Check_System
         private void button310_Click(object sender, EventArgs e)
         {
             tabControl1.Enabled = false;
-            mMain.データ送信("AT@$$GMRB");
+            mMain.データ送信("AT$$GMRB");
             tabControl1.Enabled = true;
 
         }
