@@ -330,7 +330,7 @@ namespace Uart_Check_System
             //送信中は操作しない。
 
             tabControl1.Enabled = false;
-            mMain.データ送信("AT@$$GMRB");
+            mMain.データ送信("AT$$GMRB");
             tabControl1.Enabled = true;
         }
 
