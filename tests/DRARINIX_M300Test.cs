@@ -77,6 +77,17 @@ namespace Uart_Check_System.Tests
         }
 
         [Fact]
+        public void Uart1_7_1BootVersionSendsGmrbWithoutAtSign()
+        {
+            using (var line = new Line())
+            {
+                var form = line.Open("buttonDRARINIX_M300");
+                Press(form, "button310");
+                Assert.Equal("AT$$GMRB\r", line.ReadText("AT$$GMRB\r"));
+            }
+        }
+
+        [Fact]
         public void UnpublishedSpecialAtCommandButtonSends()
         {
             using (var line = new Line())
