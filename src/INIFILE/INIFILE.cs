@@ -22,13 +22,13 @@ namespace INIFILE
 
         public int IniFileRead(string AppName, string Key, string Default, ref string RetString, int Size, string FileName)
         {
-            StringBuilder builder1 = new StringBuilder(0x400);
+            StringBuilder buffer = new StringBuilder(0x400);
             // Size is ignored; the buffer is always 1024 characters, so longer values come back
             // truncated. A null Default becomes an empty string so a missing key yields "".
-            uint num1 = GetPrivateProfileString(AppName, Key, Default ?? "", builder1, (uint) builder1.Capacity, FileName);
-            RetString = builder1.ToString();
+            uint length = GetPrivateProfileString(AppName, Key, Default ?? "", buffer, (uint) buffer.Capacity, FileName);
+            RetString = buffer.ToString();
             // Returns the character count copied, excluding the terminator.
-            return (int) num1;
+            return (int) length;
         }
     }
 }
