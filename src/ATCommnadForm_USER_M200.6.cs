@@ -2351,8 +2351,7 @@ namespace Uart_Check_System
                     textBox39.Focus();
                     return;
                 }
-                byte[] _temp = { (byte)nAngle };
-                pPara = _temp;
+                pPara = new byte[] { (byte)nAngle };
                 nLenOfPara = 1;
             }
             else
@@ -2506,8 +2505,7 @@ namespace Uart_Check_System
             int nLenOfPara = 0;
             if (radioButton25.Checked)
             {
-                byte[] _0 = { 0, 0, 0 };
-                pPara = _0;
+                pPara = new byte[] { 0, 0, 0 };
                 if (comboBox32.SelectedIndex == 1)
                     pPara[0] = 1;
                 if (comboBox33.SelectedIndex == 1)
@@ -2535,14 +2533,12 @@ namespace Uart_Check_System
             {
                 if (comboBox38.SelectedIndex == 0)
                 {
-                    byte[] _0 = { 0 };
-                    pPara = _0;
+                    pPara = new byte[] { 0 };
                     nLenOfPara = 1;
                 }
                 else
                 {
-                    byte[] _1 = { 1 };
-                    pPara = _1;
+                    pPara = new byte[] { 1 };
                     nLenOfPara = 1;
                 }
             }

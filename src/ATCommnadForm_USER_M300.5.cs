@@ -423,14 +423,12 @@ namespace Uart_Check_System
                 // selected.
                 if (comboBox33.SelectedIndex == 0)
                 {
-                    byte[] _0 = { 0 };
-                    pPara = _0;
+                    pPara = new byte[] { 0 };
                     nLenOfPara = 1;
                 }
                 else
                 {
-                    byte[] _1 = { 1 };
-                    pPara = _1;
+                    pPara = new byte[] { 1 };
                     nLenOfPara = 1;
                 }
             }
@@ -463,8 +461,7 @@ namespace Uart_Check_System
             {
                 // A new array is created on each click, so values from the previous click never
                 // carry over.
-                byte[] _0 = { 0, 0, 0 };
-                pPara = _0;
+                pPara = new byte[] { 0, 0, 0 };
                 // Each byte becomes 1 only when its combo is at index 1. Index 0, a higher index,
                 // or no selection (-1) all leave it 0. The byte order is comboBox4, comboBox6,
                 // comboBox13.
@@ -591,8 +588,7 @@ namespace Uart_Check_System
                     return;
                 }
                 // The angle is sent as one byte with flag 1. No other parameter bytes are added.
-                byte[] _temp = { (byte)nAngle };
-                pPara = _temp;
+                pPara = new byte[] { (byte)nAngle };
                 nLenOfPara = 1;
             }
             else
